@@ -4,7 +4,6 @@ namespace ASP
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -16,8 +15,7 @@ namespace ASP
     using System.Diagnostics;
 
 
-    [CompilerGlobalScopeAttribute()]
-    public partial class ancillaryfinalbilledit_aspx: global::sybevan.ancillaryfinalbilledit, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
+    public partial class ancillaryfinalbilledit_aspx: global::sbm.ancillaryfinalbilledit, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
         [DebuggerNonUserCode()]
         private global::System.Web.UI.LiteralControl __BuildControl__control202() {
@@ -1137,7 +1135,6 @@ namespace ASP
             #line hidden
             
             #line 239 "..\..\ancillaryfinalbilledit.aspx"
-            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlNamoftheWork_SelectedIndexChanged);
 
             
             #line 239 "..\..\ancillaryfinalbilledit.aspx"

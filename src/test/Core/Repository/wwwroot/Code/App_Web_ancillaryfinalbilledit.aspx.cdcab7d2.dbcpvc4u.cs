@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class ancillaryfinalbilledit_aspx : global::sbm.ancillaryfinalbilledit, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCode()]
