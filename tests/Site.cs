@@ -31,8 +31,6 @@ public sealed class Site : IDisposable
         listener.Stop();
         Address = "http://127.0.0.1:" + port + "/";
         server = Process.Start(new ProcessStartInfo(Path.Combine(Repo, "start"), port + " " + root) { RedirectStandardOutput = true, RedirectStandardError = true });
-        server.OutputDataReceived += (s, e) => { };
-        server.ErrorDataReceived += (s, e) => { };
         server.BeginOutputReadLine();
         server.BeginErrorReadLine();
         using var http = new HttpClient();
