@@ -72,6 +72,13 @@ namespace sbm
             FillList(4);
         }
 
+        // The boxes hold the bill of the memo chosen before; another memo's bill is shown by Show Data.
+        protected void ddlFinalBillMemoNo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtFinalBillDate.Text = txtFinalBillAmt.Text = "";
+            UpdatePanel1.Update();
+        }
+
         protected void btnShow_Click(object sender, EventArgs e)
         {
             txtFinalBillDate.Text = txtFinalBillAmt.Text = "";

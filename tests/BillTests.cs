@@ -57,6 +57,14 @@ public class BillTests
     }
 
     [Fact]
+    public void ChoosingAnotherMemoEmptiesTheBoxesOfTheBillShownBefore()
+    {
+        ChooseBill("Guntur", "Biomining", "WO-1", "M-1").Click("btnShow").Choose("ddlFinalBillMemoNo", "M-2", "UpdatePanel4");
+        Assert.Equal("", browser.Value("txtFinalBillDate"));
+        Assert.Equal("", browser.Value("txtFinalBillAmt"));
+    }
+
+    [Fact]
     public void SaveWritesTheBill_AndShowDataGivesTheNewValues()
     {
         ChooseBill("Nellore", "Fencing", "WO-7", "M-1")

@@ -113,9 +113,15 @@ public sealed class Browser
         return Take(http.PostAsync(new Uri(new Uri(Url), action), new FormUrlEncodedContent(form)).Result);
     }
 
-    public Browser Choose(string list, string value)
+    // With a panel, posts as the page's script does inside that update panel: the answer holds only
+    // the panels that the server updates.
+    public Browser Choose(string list, string value, string panel = null)
     {
-        return Post(list, (list, value));
+        if (panel == null)
+            return Post(list, (list, value));
+        http.DefaultRequestHeaders.Add("X-MicrosoftAjax", "Delta=true");
+        try { return Post(list, (list, value), ("ScriptManager_1", panel + "|" + list), ("__ASYNCPOST", "true")); }
+        finally { http.DefaultRequestHeaders.Remove("X-MicrosoftAjax"); }
     }
 
     public Browser Click(string button)

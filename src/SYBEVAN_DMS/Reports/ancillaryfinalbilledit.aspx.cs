@@ -1129,12 +1129,13 @@ namespace ASP
 
             
             #line 239 "..\..\ancillaryfinalbilledit.aspx"
-            @__ctrl.SelectedIndexChanged -= new System.EventHandler(this.ddlNamoftheWork_SelectedIndexChanged);
+            @__ctrl.SelectedIndexChanged -= new System.EventHandler(this.ddlFinalBillMemoNo_SelectedIndexChanged);
             
             #line default
             #line hidden
             
             #line 239 "..\..\ancillaryfinalbilledit.aspx"
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlFinalBillMemoNo_SelectedIndexChanged);
 
             
             #line 239 "..\..\ancillaryfinalbilledit.aspx"
