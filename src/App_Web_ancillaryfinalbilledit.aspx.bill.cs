@@ -30,8 +30,7 @@ namespace ASP {
             @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             this.__BuildControl__control228(@__ctrl.Triggers);
             
-            System.Object[] data = new object[] { @__ctrl, null, 32685, 5792, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 32685, 5792, false });
             return @__ctrl;
         }
 
@@ -40,8 +39,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            </div>\r\n                                            <div style=\"width: 100%; text-align: center; font-size: 10pt; margin-top: 5px; margin-bottom: 5px;\">\r\n                                                <center>\r\n                                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 38477, 306, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 38477, 306, true });
             return @__ctrl;
         }
 
@@ -51,7 +49,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnShow = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnShow";
             @__ctrl.Text = "Show Data";
             @__ctrl.OnClientClick = "return (busyFunc()) ;";
@@ -59,8 +57,7 @@ namespace ASP {
             @__ctrl.Click -= new System.EventHandler(this.btnShow_Click);
             @__ctrl.Click += new System.EventHandler(this.btnShow_Click);
             
-            System.Object[] data = new object[] { @__ctrl, null, 38783, 407, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 38783, 407, false });
             return @__ctrl;
         }
 
@@ -69,8 +66,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </center>\r\n                                            </div>\r\n\r\n                                            ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 39190, 159, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 39190, 159, true });
             return @__ctrl;
         }
 
@@ -79,8 +75,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 39482, 46, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 39482, 46, true });
             return @__ctrl;
         }
 
@@ -91,8 +86,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            <table border=\"0\" style=\"width: 100%;\" cellspacing=\"4\" cellpadding=\"2\">\r\n                                            \r\n                                            \r\n                                              <tr height=\"60px\">\r\n                                                \r\n\r\n                                                 <td style=\"text-align: left;\">\r\n                                                    <b>Final Bill Date : </b> </td><td align=\"left\" class=\"style5\">\r\n                                                       \r\n                                                        ");
             @__ctrl.TemplateControl = this;
             
-            System.Object[] data = new object[] { @__ctrl, null, 39667, 640, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 39667, 640, true });
             return @__ctrl;
         }
 
@@ -102,8 +96,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                         ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 40360, 59, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 40360, 59, true });
             return @__ctrl;
         }
 
@@ -113,14 +106,13 @@ namespace ASP {
             
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender13 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender13";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtFinalBillDate";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CalendarExtender13";
+            @__ctrl.TargetControlID = "txtFinalBillDate";
             @__ctrl.Format = "dd/MM/yyyy";
             @__ctrl.PopupButtonID = "ImageButton13";
             
-            System.Object[] data = new object[] { @__ctrl, null, 40419, 284, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 40419, 284, false });
             return @__ctrl;
         }
 
@@ -130,8 +122,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        <!-- Ajax control for Watermark textbox -->\r\n                                                        ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 40703, 159, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 40703, 159, true });
             return @__ctrl;
         }
 
@@ -141,7 +132,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtFinalBillDate = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtFinalBillDate";
             @__ctrl.MaxLength = 10;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("placeholder", "dd/mm/yyyy");
@@ -150,8 +141,7 @@ namespace ASP {
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
             
-            System.Object[] data = new object[] { @__ctrl, null, 40862, 176, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 40862, 176, false });
             return @__ctrl;
         }
 
@@ -161,12 +151,11 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
             this.ImageButton13 = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ImageButton13";
             @__ctrl.ImageUrl = "~/images/cal.gif";
             
-            System.Object[] data = new object[] { @__ctrl, null, 41038, 97, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41038, 97, false });
             return @__ctrl;
         }
 
@@ -176,8 +165,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                \r\n                                                        \r\n                                                       \r\n                                                        ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 41135, 223, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41135, 223, true });
             return @__ctrl;
         }
 
@@ -210,8 +198,7 @@ namespace ASP {
             __ctrl6 = this.__BuildControl__control237();
             __parser.AddParsedSubObject(__ctrl6);
             
-            System.Object[] data = new object[] { @__ctrl, null, 40307, 1057, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 40307, 1057, false });
             return @__ctrl;
         }
 
@@ -222,8 +209,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n                                                <td style=\"text-align: left; width:600px;\">\r\n                                                    <b>Final Bill Amount  : </b> </td><td align=\"left\" >\r\n                                                        ");
             @__ctrl.TemplateControl = this;
             
-            System.Object[] data = new object[] { @__ctrl, null, 41364, 312, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41364, 312, true });
             return @__ctrl;
         }
 
@@ -234,15 +220,14 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.TextBox();
             this.txtFinalBillAmt = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtFinalBillAmt";
             @__ctrl.MaxLength = 245;
             @__ctrl.CssClass = "form-control";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(140, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
             
-            System.Object[] data = new object[] { @__ctrl, null, 41676, 131, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41676, 131, false });
             return @__ctrl;
         }
 
@@ -253,8 +238,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
             @__ctrl.TemplateControl = this;
             
-            System.Object[] data = new object[] { @__ctrl, null, 41807, 58, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41807, 58, true });
             return @__ctrl;
         }
 
@@ -265,7 +249,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator4 = @__ctrl;
             @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "CompareValidator4";
             @__ctrl.ControlToValidate = "txtFinalBillAmt";
             @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -274,8 +258,7 @@ namespace ASP {
             @__ctrl.ErrorMessage = "*Not a valid number.";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             
-            System.Object[] data = new object[] { @__ctrl, null, 41865, 228, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41865, 228, false });
             return @__ctrl;
         }
 
@@ -286,8 +269,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n                                            \r\n                                            </table>\r\n                                    ");
             @__ctrl.TemplateControl = this;
             
-            System.Object[] data = new object[] { @__ctrl, null, 42093, 296, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42093, 296, true });
             return @__ctrl;
         }
 
@@ -343,8 +325,7 @@ namespace ASP {
             @__ctrl.UpdateMode = System.Web.UI.UpdatePanelUpdateMode.Conditional;
             this.__BuildControl__control241(@__ctrl.Triggers);
             
-            System.Object[] data = new object[] { @__ctrl, null, 39528, 3165, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 39528, 3165, false });
             return @__ctrl;
         }
 
@@ -354,8 +335,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                               \r\n                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 42693, 67, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42693, 67, true });
             return @__ctrl;
         }
 
@@ -368,8 +348,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "Hidden1";
             
-            System.Object[] data = new object[] { @__ctrl, null, 42760, 51, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42760, 51, false });
             return @__ctrl;
         }
 
@@ -379,8 +358,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 42811, 34, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42811, 34, true });
             return @__ctrl;
         }
 
@@ -393,8 +371,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "Hidden2";
             
-            System.Object[] data = new object[] { @__ctrl, null, 42845, 51, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42845, 51, false });
             return @__ctrl;
         }
 
@@ -404,8 +381,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 42896, 34, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42896, 34, true });
             return @__ctrl;
         }
 
@@ -418,8 +394,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "Hidden3";
             
-            System.Object[] data = new object[] { @__ctrl, null, 42930, 51, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42930, 51, false });
             return @__ctrl;
         }
 
@@ -429,8 +404,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 42981, 34, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 42981, 34, true });
             return @__ctrl;
         }
 
@@ -443,8 +417,7 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "hidden");
             @__ctrl.ID = "Hidden4";
             
-            System.Object[] data = new object[] { @__ctrl, null, 43015, 51, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 43015, 51, false });
             return @__ctrl;
         }
 
@@ -454,8 +427,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 43066, 34, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 43066, 34, true });
             return @__ctrl;
         }
 
@@ -465,8 +437,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                            ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 43250, 30, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 43250, 30, true });
             return @__ctrl;
         }
 
@@ -516,8 +487,7 @@ namespace ASP {
             __ctrl12 = this.__BuildControl__control248();
             __parser.AddParsedSubObject(__ctrl12);
             
-            System.Object[] data = new object[] { @__ctrl, null, 39349, 3937, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 39349, 3937, false });
             return @__ctrl;
         }
 
@@ -527,8 +497,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                              <div style=\"width: 100%; text-align: center; font-size: 10pt; margin-top: 5px; margin-bottom: 5px;\">\r\n                                <center>\r\n                                ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 43286, 208, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 43286, 208, true });
             return @__ctrl;
         }
 
@@ -538,7 +507,7 @@ namespace ASP {
             
             @__ctrl = new System.Web.UI.WebControls.Button();
             this.btnSave = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(((System.Web.UI.Page)(this)));
+            @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btnSave";
             @__ctrl.Text = "Save";
             @__ctrl.OnClientClick = "return (busyFunc() && Confirm());";
@@ -547,8 +516,7 @@ namespace ASP {
             @__ctrl.Click -= new System.EventHandler(this.btnSave_Click);
             @__ctrl.Click += new System.EventHandler(this.btnSave_Click);
             
-            System.Object[] data = new object[] { @__ctrl, null, 43494, 349, false };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 43494, 349, false });
             return @__ctrl;
         }
 
@@ -557,8 +525,7 @@ namespace ASP {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                                  \r\n                                </center>\r\n                            </div>\r\n\t\t\r\n\t\t\t\r\n\t\t\t\r\n\t\t\t<div class=\"footer-wrap pd-0 mb-20 card-box\" style=\"color: rgb(108,94,10); font-weight:bold;\">\r\n\t\t\t\t© All Rights Reserved\r\nPowered By:ZENRORIX TECHNOLOGY\r\n\t\t\t</div>\r\n\t\t</div>\r\n\t</div>\r\n\t<!-- js -->\r\n\t<script src=\"vendors/scripts/core.js\"></script>\r\n\t<script src=\"vendors/scripts/script.min.js\"></script>\r\n\t<script src=\"vendors/scripts/process.js\"></script>\r\n\t<script src=\"vendors/scripts/layout-settings.js\"></script>\r\n\t<script src=\"src/plugins/jQuery-Knob-master/jquery.knob.min.js\"></script>\r\n\t<script src=\"src/plugins/highcharts-6.0.7/code/highcharts.js\"></script>\r\n\t<script src=\"src/plugins/highcharts-6.0.7/code/highcharts-more.js\"></script>\r\n\t<script src=\"src/plugins/jvectormap/jquery-jvectormap-2.0.3.min.js\"></script>\r\n\t<script src=\"src/plugins/jvectormap/jquery-jvectormap-world-mill-en.js\"></script>\r\n\t<script src=\"vendors/scripts/Dashboard12.js\"></script>\r\n\t\t ");
             
-            System.Object[] data = new object[] { @__ctrl, null, 43843, 1035, true };
-            __PageInspector_SetTraceData(data);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 43843, 1035, true });
             return @__ctrl;
         }
     }

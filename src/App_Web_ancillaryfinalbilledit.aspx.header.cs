@@ -110,7 +110,6 @@ namespace ASP {
                 global::ASP.ancillaryfinalbilledit_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.ancillaryfinalbilledit_aspx.@__initialized = true;
             }
-;
             Server.ScriptTimeout = 30000000;
 
         }
