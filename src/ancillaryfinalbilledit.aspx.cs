@@ -88,7 +88,7 @@ namespace sbm
                 return;
             }
             using (DbConnection con = Open())
-            using (DbDataReader dr = Command(con, "SELECT FinalBillDate, FinalBillAmount FROM AncillaryFinalBill{0}", 5).ExecuteReader())
+            using (DbDataReader dr = Command(con, "SELECT FinalBillDate, FinalBillAmount FROM AncillaryFinalBill{0}", Columns.Length).ExecuteReader())
             {
                 if (!dr.Read())
                 {
@@ -114,7 +114,7 @@ namespace sbm
             else
                 using (DbConnection con = Open())
                 {
-                    DbCommand cmd = Command(con, "UPDATE AncillaryFinalBill SET FinalBillDate = @date, FinalBillAmount = @amount{0}", 5);
+                    DbCommand cmd = Command(con, "UPDATE AncillaryFinalBill SET FinalBillDate = @date, FinalBillAmount = @amount{0}", Columns.Length);
                     AddParameter(cmd, "@date", date);
                     AddParameter(cmd, "@amount", double.Parse(txtFinalBillAmt.Text));
                     Alert(cmd.ExecuteNonQuery() > 0 ? "Final bill saved." : "No final bill found for the selected memo.");
